@@ -1,0 +1,48 @@
+using System.Reflection;
+using Xunit;
+
+namespace MyinspirationalQuote.Tests
+{
+    public class QuotesTests
+    {
+        // The arrays and the current index are private, so the pairing is checked against them
+        // through reflection.
+        private static object field(Quotes quotes, string name)
+        {
+            return typeof(Quotes).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(quotes);
+        }
+
+        [Fact]
+        public void BeforeAnyDrawTheFirstPairIsRead()
+        {
+            var quotes = new Quotes();
+
+            Assert.Equal("You can’t have a better tomorrow if you are thinking about yesterday all the time.", quotes.getQuote());
+            Assert.Equal("Charles F. Kettering", quotes.getAuthor());
+        }
+
+        [Fact]
+        public void ADrawIsReadBackWithTheAuthorAtTheSameIndex()
+        {
+            var quotes = new Quotes();
+
+            string drawn = quotes.setRandomQuotes();
+
+            int index = (int)field(quotes, "currentQuote");
+            Assert.Equal(drawn, quotes.getQuote());
+            Assert.Equal(((string[])field(quotes, "quotes"))[index], drawn);
+            Assert.Equal(((string[])field(quotes, "authors"))[index], quotes.getAuthor());
+        }
+
+        [Fact]
+        public void ThePairingHoldsAtTheLastIndex()
+        {
+            var quotes = new Quotes();
+            int last = ((string[])field(quotes, "quotes")).Length - 1;
+            typeof(Quotes).GetField("currentQuote", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(quotes, last);
+
+            Assert.Equal("Throw your heart over the fence and the rest will follow.", quotes.getQuote());
+            Assert.Equal("Norman Vincent Peale", quotes.getAuthor());
+        }
+    }
+}
