@@ -7,9 +7,9 @@ namespace MyinspirationalQuote.Tests
     {
         // The arrays and the current index are private, so the pairing is checked against them
         // through reflection.
-        private static object field(Quotes quotes, string name)
+        private static FieldInfo field(string name)
         {
-            return typeof(Quotes).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(quotes);
+            return typeof(Quotes).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance);
         }
 
         [Fact]
@@ -28,18 +28,18 @@ namespace MyinspirationalQuote.Tests
 
             string drawn = quotes.setRandomQuotes();
 
-            int index = (int)field(quotes, "currentQuote");
+            int index = (int)field("currentQuote").GetValue(quotes);
             Assert.Equal(drawn, quotes.getQuote());
-            Assert.Equal(((string[])field(quotes, "quotes"))[index], drawn);
-            Assert.Equal(((string[])field(quotes, "authors"))[index], quotes.getAuthor());
+            Assert.Equal(((string[])field("quotes").GetValue(quotes))[index], drawn);
+            Assert.Equal(((string[])field("authors").GetValue(quotes))[index], quotes.getAuthor());
         }
 
         [Fact]
         public void ThePairingHoldsAtTheLastIndex()
         {
             var quotes = new Quotes();
-            int last = ((string[])field(quotes, "quotes")).Length - 1;
-            typeof(Quotes).GetField("currentQuote", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(quotes, last);
+            int last = ((string[])field("quotes").GetValue(quotes)).Length - 1;
+            field("currentQuote").SetValue(quotes, last);
 
             Assert.Equal("Throw your heart over the fence and the rest will follow.", quotes.getQuote());
             Assert.Equal("Norman Vincent Peale", quotes.getAuthor());
