@@ -19,7 +19,7 @@ namespace MyinspirationalQuote
         /// constructor seeds from the system clock, so two instances created very close together
         /// can get the same seed and return the same sequence of quotes.
         /// </summary>
-        private Random num = new Random();
+        private Random random = new Random();
         /// <summary>
         /// Entry i here pairs with entry i in authors, so the two arrays must stay in the same
         /// order. Adding, removing or moving a quote means making the same change at the same
@@ -684,7 +684,7 @@ namespace MyinspirationalQuote
                 // so the draw is never negative and only the upper bound needs checking.
                 // currentQuote is overwritten on every pass, including rejected ones. It holds a
                 // usable index only once the loop has exited.
-                this.currentQuote = num2 = num.Next();
+                this.currentQuote = num2 = random.Next();
             } while (num2 >= this.quotes.Length);
             // At this point currentQuote is in the range 0 to quotes.Length - 1, so this index is
             // in range. Later calls to getQuote and getAuthor read the same index.
