@@ -671,10 +671,6 @@ namespace MyinspirationalQuote
         {
 
             
-            // Holds each raw draw so the loop condition can test it. currentQuote is assigned the
-            // same value in the same statement.
-            int num2;
-
             // Rejection loop: draws again until the value is a valid index into quotes. Only draws
             // below quotes.Length are kept, and each of those values is equally likely to come up.
             // So every entry has the same chance of being picked, with no bias toward low indices.
@@ -684,8 +680,8 @@ namespace MyinspirationalQuote
                 // so the draw is never negative and only the upper bound needs checking.
                 // currentQuote is overwritten on every pass, including rejected ones. It holds a
                 // usable index only once the loop has exited.
-                this.currentQuote = num2 = random.Next();
-            } while (num2 >= this.quotes.Length);
+                this.currentQuote = random.Next();
+            } while (this.currentQuote >= this.quotes.Length);
             // At this point currentQuote is in the range 0 to quotes.Length - 1, so this index is
             // in range. Later calls to getQuote and getAuthor read the same index.
             return this.quotes[this.currentQuote];
